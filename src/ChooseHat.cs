@@ -23,26 +23,26 @@ public class ChooseHat : MonoBehaviour
         }
     }
 
-    public void Hat(string sa)
+    public void Hat(string hatName)
     {
         
         // Every direct child with this exact name is switched on, and no child is ever switched
         // off.
         for (int i = 0; i < transform.childCount; i++)
         {
-            if (transform.GetChild(i).name==sa)
+            if (transform.GetChild(i).name==hatName)
             {
                 transform.GetChild(i).gameObject.SetActive(true);
             }
         }
     }
 
-    public void Back(string sa)
+    public void Back(string backName)
     {
         Debug.Log("adsa");
         for (int i = 0; i < transform.childCount; i++)
         {
-            if (transform.GetChild(i).name == sa)
+            if (transform.GetChild(i).name == backName)
             {
                 transform.GetChild(i).gameObject.SetActive(true);
             }
